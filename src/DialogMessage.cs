@@ -1,0 +1,13 @@
+using UnityEngine;
+
+namespace Assets.GameEngine.UI
+{
+    public class DialogMessage : MonoBehaviour
+    {
+        public void OnDisappeared()
+        {
+            UiHandler.hul().OnMessageClosed();
+        }
+    }
+    
+}

@@ -1,0 +1,30 @@
+using Assets.GameEngine.Games;
+using Assets.GameEngine.Modding;
+using UnityEngine;
+
+namespace Assets.GameEngine.UI
+{
+    /// <summary>
+    /// Awake needs this component.
+    /// </summary>
+    [RequireComponent(typeof(AnimatedUiComponent))]
+    public class GrayTransparentController : MonoBehaviour
+    {
+        public void Awake()
+        {
+            GetComponent<AnimatedUiComponent>().goz(OnTurnedOff);
+        }
+
+        /// <summary>
+        /// On turn-off, hides the interface only outside gameplay.
+        /// </summary>
+        public void OnTurnedOff()
+        {
+            if (!BaseGameManager.flw().fmx())
+            {
+                UiHandler.hwm();
+            }
+        }
+    }
+    
+}
