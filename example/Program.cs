@@ -16,7 +16,7 @@ foreach (var rate in args.Skip(1).Select(int.Parse))
 }
 new DialogMessage().OnDisappeared();
 var stats = HUDFPS.GetStatistics();
-Console.WriteLine($"shown: {UiHandler.hur()}; FPS {stats.ciz} to {stats.cjb}, average {stats.cja}");
+Console.WriteLine($"shown: {UiHandler.IsInterfaceShown()}; FPS {stats.ciz} to {stats.cjb}, average {stats.cja}");
 
 partial class Program
 {

@@ -6,7 +6,7 @@ namespace Assets.GameEngine.UI
     {
         public void OnDisappeared()
         {
-            UiHandler.hul().OnMessageClosed();
+            UiHandler.GetInstance().OnMessageClosed();
         }
     }
     

@@ -22,7 +22,7 @@ namespace Assets.GameEngine.UI
         {
             if (!BaseGameManager.flw().fmx())
             {
-                UiHandler.hwm();
+                UiHandler.HideInterface();
             }
         }
     }

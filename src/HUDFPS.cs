@@ -73,7 +73,7 @@ namespace Assets.GameEngine.UI
                 _frames2 = 0;
                 sFPS = _currentFps.ToString(kz.cec(-288226649));
 
-                if (UiHandler.hur())
+                if (UiHandler.IsInterfaceShown())
                     FpsStats.brr(_currentFps);
 
                 _accum = 0F;

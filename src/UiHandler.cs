@@ -15,19 +15,17 @@ namespace Assets.GameEngine.UI
             instance = this;
         }
 
-        internal static UiHandler hul()
+        internal static UiHandler GetInstance()
         {
             return instance;
         }
 
-        // Hides the interface.
-        internal static void hwm()
+        internal static void HideInterface()
         {
             instance.shown = false;
         }
 
-        // Whether the interface is shown.
-        internal static bool hur()
+        internal static bool IsInterfaceShown()
         {
             return instance.shown;
         }

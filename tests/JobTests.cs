@@ -35,7 +35,7 @@ public class JobTests
         HUDFPS.FpsStats = new hz();
         hud.Frame(0.02f);
         hud.Frame(0.5f);
-        UiHandler.hwm();
+        UiHandler.HideInterface();
         hud.Frame(1f);
         var stats = HUDFPS.GetStatistics();
         Assert.Equal(new[] { 2f, 26f, 50f }, new[] { stats.ciz, stats.cja, stats.cjb });
@@ -48,6 +48,6 @@ public class JobTests
     {
         BaseGameManager.flw().Playing = playing;
         new DialogMessage().OnDisappeared();
-        Assert.Equal(playing, UiHandler.hur());
+        Assert.Equal(playing, UiHandler.IsInterfaceShown());
     }
 }
