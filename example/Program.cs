@@ -4,7 +4,7 @@ using Assets.GameEngine.Modding;
 using Assets.GameEngine.UI;
 using UnityEngine.UI;
 
-BaseGameManager.flw().Playing = args[0] == "playing";
+BaseGameManager.GetInstance().Playing = args[0] == "playing";
 var hud = Program.Scene();
 foreach (var rate in args.Skip(1).Select(int.Parse))
 {

@@ -6,14 +6,12 @@ namespace Assets.GameEngine.Games
 
         public bool Playing;
 
-        // The one game manager.
-        public static BaseGameManager flw()
+        public static BaseGameManager GetInstance()
         {
             return instance;
         }
 
-        // Whether a game is being played.
-        public bool fmx()
+        public bool IsPlaying()
         {
             return Playing;
         }

@@ -20,7 +20,7 @@ namespace Assets.GameEngine.UI
         /// </summary>
         public void OnTurnedOff()
         {
-            if (!BaseGameManager.flw().fmx())
+            if (!BaseGameManager.GetInstance().IsPlaying())
             {
                 UiHandler.HideInterface();
             }

@@ -46,7 +46,7 @@ public class JobTests
     [InlineData(true)]
     public void ClosingMessageHidesInterfaceOnlyOutsideGame(bool playing)
     {
-        BaseGameManager.flw().Playing = playing;
+        BaseGameManager.GetInstance().Playing = playing;
         new DialogMessage().OnDisappeared();
         Assert.Equal(playing, UiHandler.IsInterfaceShown());
     }
