@@ -6,8 +6,7 @@ namespace Assets.GameEngine.Modding
     {
         private Action turnedOff;
 
-        // Adds a listener for turning off.
-        public void goz(Action listener)
+        public void AddTurnedOffListener(Action listener)
         {
             turnedOff += listener;
         }

@@ -12,7 +12,7 @@ namespace Assets.GameEngine.UI
     {
         public void Awake()
         {
-            GetComponent<AnimatedUiComponent>().goz(OnTurnedOff);
+            GetComponent<AnimatedUiComponent>().AddTurnedOffListener(OnTurnedOff);
         }
 
         /// <summary>
