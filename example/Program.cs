@@ -16,7 +16,7 @@ foreach (var rate in args.Skip(1).Select(int.Parse))
 }
 new DialogMessage().OnDisappeared();
 var stats = HUDFPS.GetStatistics();
-Console.WriteLine($"shown: {UiHandler.IsInterfaceShown()}; FPS {stats.ciz} to {stats.cjb}, average {stats.cja}");
+Console.WriteLine($"shown: {UiHandler.IsInterfaceShown()}; FPS {stats.Min} to {stats.Max}, average {stats.Average}");
 
 partial class Program
 {
@@ -25,7 +25,7 @@ partial class Program
         new UiHandler { grayTransparent = new AnimatedUiComponent() }.Awake();
         new GrayTransparentController().Awake();
         var hud = new HUDFPS { label = new Text() };
-        sb.eiv = true;
+        Settings.ShowFps = true;
         hud.Start();
         return hud;
     }

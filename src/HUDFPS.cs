@@ -22,14 +22,14 @@ namespace Assets.GameEngine.UI
 
         private static HUDFPS obj;
 
-        internal static hz FpsStats = new hz();
+        internal static FpsReadings FpsStats = new FpsReadings();
 
-        internal static ly GetStatistics()
+        internal static FpsStatistics GetStatistics()
         {
-            var stats = new ly();
-            stats.ciz = FpsStats.brm();
-            stats.cja = FpsStats.brn();
-            stats.cjb = FpsStats.brp();
+            var stats = new FpsStatistics();
+            stats.Min = FpsStats.Min();
+            stats.Average = FpsStats.Average();
+            stats.Max = FpsStats.Max();
             return stats;
         }
 
@@ -37,7 +37,7 @@ namespace Assets.GameEngine.UI
         {
             // Enabled() uses this reference, so it must not be called before Start.
             obj = this;
-            label.enabled = sb.eiv;
+            label.enabled = Settings.ShowFps;
             StartCoroutine(FPS());
         }
 
@@ -57,7 +57,7 @@ namespace Assets.GameEngine.UI
 
         internal static void Enabled()
         {
-            obj.label.enabled = sb.eiv;
+            obj.label.enabled = Settings.ShowFps;
         }
 
         private System.Collections.IEnumerator FPS()
@@ -74,7 +74,7 @@ namespace Assets.GameEngine.UI
                 sFPS = _currentFps.ToString(kz.cec(-288226649));
 
                 if (UiHandler.IsInterfaceShown())
-                    FpsStats.brr(_currentFps);
+                    FpsStats.Add(_currentFps);
 
                 _accum = 0F;
                 _accum2 = 0F;
@@ -82,7 +82,7 @@ namespace Assets.GameEngine.UI
 
 
                 // The reading is already recorded; only the label update is conditional.
-                if (sb.eiv)
+                if (Settings.ShowFps)
                     UpdateFpsValue();
 
                 yield return new WaitForSeconds(Frequency);

@@ -21,10 +21,10 @@ public class JobTests
     [Fact]
     public void SettingShowsOrHidesLabel()
     {
-        sb.eiv = false;
+        Settings.ShowFps = false;
         HUDFPS.Enabled();
         Assert.False(hud.label.enabled);
-        sb.eiv = true;
+        Settings.ShowFps = true;
         HUDFPS.Enabled();
         Assert.True(hud.label.enabled);
     }
@@ -32,13 +32,13 @@ public class JobTests
     [Fact]
     public void StatisticsLeaveOutReadingsWhileInterfaceHidden()
     {
-        HUDFPS.FpsStats = new hz();
+        HUDFPS.FpsStats = new FpsReadings();
         hud.Frame(0.02f);
         hud.Frame(0.5f);
         UiHandler.HideInterface();
         hud.Frame(1f);
         var stats = HUDFPS.GetStatistics();
-        Assert.Equal(new[] { 2f, 26f, 50f }, new[] { stats.ciz, stats.cja, stats.cjb });
+        Assert.Equal(new[] { 2f, 26f, 50f }, new[] { stats.Min, stats.Average, stats.Max });
     }
 
     [Theory]

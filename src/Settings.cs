@@ -1,0 +1,4 @@
+internal static class Settings
+{
+    public static bool ShowFps;
+}
