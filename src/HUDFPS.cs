@@ -45,13 +45,13 @@ namespace Assets.GameEngine.UI
         {
             // Each frame adds an instantaneous rate; 0.02 s frames at time scale 1 add 50 each,
             // averaging 50 FPS.
-            _accum += ((Time.timeScale / Time.deltaTime));
+            _accum += Time.timeScale / Time.deltaTime;
             ++_frames;
         }
 
         public void FixedUpdate()
         {
-            _accum2 += ((Time.timeScale / Time.fixedDeltaTime));
+            _accum2 += Time.timeScale / Time.fixedDeltaTime;
             ++_frames2;
         }
 
