@@ -20,7 +20,7 @@ namespace Assets.GameEngine.UI
         public float MaxFPS;
         private string sFPS = string.Empty;
 
-        private static HUDFPS obj;
+        private static HUDFPS instance;
 
         internal static FpsReadings FpsStats = new FpsReadings();
 
@@ -36,7 +36,7 @@ namespace Assets.GameEngine.UI
         public void Start()
         {
             // Enabled() uses this reference, so it must not be called before Start.
-            obj = this;
+            instance = this;
             label.enabled = Settings.ShowFps;
             StartCoroutine(FPS());
         }
@@ -57,7 +57,7 @@ namespace Assets.GameEngine.UI
 
         internal static void Enabled()
         {
-            obj.label.enabled = Settings.ShowFps;
+            instance.label.enabled = Settings.ShowFps;
         }
 
         private System.Collections.IEnumerator FPS()
